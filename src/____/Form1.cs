@@ -55,7 +55,7 @@ namespace てへペロ
                 return;
             }
 
-           StreamReader sr = new StreamReader(c_setFile,Encoding.Default);
+           StreamReader sr = new StreamReader(c_setFile,Encoding.GetEncoding("shift_jis"));
 
             string st;
             while ((st = sr.ReadLine()) != null)
