@@ -36,16 +36,16 @@ namespace てへペロ.Tests
         [Fact]
         public void SettingsAreReadAtStartAndWrittenOnClose()
         {
-            writeIni("p_telop_x=120", "p_telop_y=340", "", "p_telop_w=400", "p_telop_w=abc", "p_telop_h=70",
-                "p_btn_1=こんにちは", "p_btn_2=two", "#p_btn_2=old", "p_btn_3=three", "p_btn_4=four");
+            writeIni("p_telop_x=120", "p_telop_y=340", "", "p_telop_w=400", "p_telop_w=abc", "p_telop_w=550.5", "p_telop_h=70",
+                "p_btn_1=こんにちは", "p_btn_2=1+1=2", "#p_btn_2=old", "p_btn_3=three", "p_btn_4=four");
             string[] expected = { "p_telop_x=120", "p_telop_y=340", "p_telop_w=400", "p_telop_h=70",
-                "p_btn_1=こんにちは", "p_btn_2=two", "p_btn_3=three", "p_btn_4=four" };
+                "p_btn_1=こんにちは", "p_btn_2=1+1=2", "p_btn_3=three", "p_btn_4=four" };
             using (Form1 form = new Form1())
             {
                 form.Show();
                 Application.DoEvents();
                 TelopCtrl ctrl = (TelopCtrl)form.Controls.Find("telopCtrl1", true)[0];
-                Assert.Equal(new[] { "こんにちは", "two", "three", "four" },
+                Assert.Equal(new[] { "こんにちは", "1+1=2", "three", "four" },
                     Enumerable.Range(1, 4).Select(i => ctrl.Controls.Find("txtBtn_" + i, true)[0].Text));
                 int[] xy = new int[2];
                 int[] wh = new int[2];
@@ -57,6 +57,18 @@ namespace てへペロ.Tests
             }
             // 先頭の見出し行と p_base_x/y の後に、同じ値が shift_jis で書かれる
             Assert.Equal(expected, File.ReadAllLines(c_setFile, Encoding.GetEncoding("shift_jis")).Skip(3).Take(8));
+        }
+
+        [Fact]
+        public void SettingsFileIsReleasedWhenALineFailsToRead()
+        {
+            // "=" のない行で SetInit が例外を出しても、読み込み中のファイルは閉じられる
+            writeIni("p_telop_x");
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                File.Open(c_setFile, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+            }
         }
     }
 }

@@ -24,13 +24,13 @@ namespace てへペロ
 
         public static bool IsNumeric(string stTarget)
         {
-            double dNum;
+            int iNum;
 
-            return double.TryParse(
+            return int.TryParse(
                 stTarget,
-                System.Globalization.NumberStyles.Any,
+                System.Globalization.NumberStyles.Integer,
                 null,
-                out dNum);
+                out iNum);
         }
 
 
@@ -57,18 +57,24 @@ namespace てへペロ
 
            StreamReader sr = new StreamReader(c_setFile,Encoding.GetEncoding("shift_jis"));
 
-            string st;
-            while ((st = sr.ReadLine()) != null)
+            try
             {
-                // Blank lines and lines starting with '#' are skipped. The header line written on
-                // close has no key, so it matches no case and is ignored.
-                if (st.Trim().Length > 0 && st.Substring(0, 1) != "#")
+                string st;
+                while ((st = sr.ReadLine()) != null)
                 {
-                    SetInit(st);
-                }
+                    // Blank lines and lines starting with '#' are skipped. The header line written on
+                    // close has no key, so it matches no case and is ignored.
+                    if (st.Trim().Length > 0 && st.Substring(0, 1) != "#")
+                    {
+                        SetInit(st);
+                    }
 
+                }
             }
-            sr.Close();
+            finally
+            {
+                sr.Close();
+            }
 
             // Values are applied only after the whole file is read, so key order does not matter
             // and a repeated key keeps its last value.
@@ -79,12 +85,12 @@ namespace てへペロ
         }
         public static void SetInit(string v_line)
         {
-            string[] st = v_line.Split('=');
+            string[] st = v_line.Split(new char[] { '=' }, 2);
             string st1 = st[0].Trim();
             switch (st1)
             {
                case "p_base_x":
-                    // A non-numeric value leaves the entry at its previous value, which is 0
+                    // A value that is not an integer leaves the entry at its previous value, which is 0
                     // unless an earlier line set it.
                     if (IsNumeric(st[1]) == true) 
                     {
