@@ -19,7 +19,7 @@ namespace FormArrLib
             this.timer.Tick += delegate(object sender, EventArgs e) {
                 // The text has left the control once location passes Width. It then wraps back to
                 // the start offset.
-                if (this.location > (float)base.Width) {
+                if (this.location > base.Width) {
                     this.location = -(this.h_baseLocation+100.0f);
                     // An endCnt of 0 loops forever. Otherwise the text is cleared and edTelop
                     // fires after endCnt passes.
@@ -53,11 +53,11 @@ namespace FormArrLib
             this.endCnt = 0;
             this.loopCnt = 0;
         }
-        [Description("流れるスピードを指定します。"), Category("Action"), DefaultValue((float)20f)]
+        [Description("流れるスピードを指定します。"), Category("Action"), DefaultValue(20f)]
         public float Speed {
             get {
                 // The getter clamps to 0..Width, so with Width 100 and speed 500 it returns 100.
-                return Math.Max((float)0f, Math.Min((float)((float)base.Width), (float)this.speed));
+                return Math.Max(0f, Math.Min(base.Width, this.speed));
             }
             set {
                 if (value < 0f) {
